@@ -47,12 +47,12 @@ namespace IntroducaoAlimentar.Pages
             // The button's label is the only record of favourite state here, so this text must
             // match the labels set in CarregaTela exactly.
             if (Btn_Favorito.Text == "Remover dos Favoritos ★") {
-                await App.Database.RemoveFavorito(idReceita);
+                await await App.Database.RemoveFavorito(idReceita);
                 Btn_Favorito.Text = "Adicionar aos Favoritos ☆";
             }
             else
             {
-                await App.Database.AddFavorito(idReceita);
+                await await App.Database.AddFavorito(idReceita);
                 Btn_Favorito.Text = "Remover dos Favoritos ★";
             }
         }

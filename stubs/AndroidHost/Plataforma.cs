@@ -24,16 +24,9 @@ namespace IntroducaoAlimentar.AndroidHost
             return contexto;
         }
 
-        public bool IsInvokeRequired => false;
-
         public OSAppTheme RequestedTheme => OSAppTheme.Light;
 
         public string RuntimePlatform => Device.Android;
-
-        public void BeginInvokeOnMainThread(Action action)
-        {
-            SynchronizationContext.Current.Post(_ => action(), null);
-        }
 
         public Assembly[] GetAssemblies()
         {
@@ -50,6 +43,9 @@ namespace IntroducaoAlimentar.AndroidHost
             return 14;
         }
 
+        // Nothing in the app calls these.
+        public bool IsInvokeRequired => throw new NotSupportedException();
+        public void BeginInvokeOnMainThread(Action action) => throw new NotSupportedException();
         public Ticker CreateTicker() => throw new NotSupportedException();
         public string GetHash(string input) => throw new NotSupportedException();
         public string GetMD5Hash(string input) => throw new NotSupportedException();

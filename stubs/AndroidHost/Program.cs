@@ -47,15 +47,16 @@ namespace IntroducaoAlimentar.AndroidHost
             }
             else if (linha == "menu" || linha.StartsWith("menu "))
             {
-                menu.IsPresented = true;
                 var botoes = Visiveis(menu.Master).OfType<Button>().ToList();
                 var opcao = linha.Substring(4).Trim();
                 if (opcao == "")
                 {
+                    menu.IsPresented = true;
                     botoes.ForEach(b => Console.WriteLine($"[{b.Text}]"));
                 }
                 else if (botoes.Any(b => b.Text == opcao))
                 {
+                    menu.IsPresented = true;
                     botoes.First(b => b.Text == opcao).SendClicked();
                 }
                 else

@@ -28,7 +28,7 @@ namespace IntroducaoAlimentar.DB.DataHelper
 
             // Removes the whole table, favourites included. In this class only the constructor
             // creates it again, so queries need a new Database instance before they can run.
-            _database.DropTableAsync<Receita>().Wait();
+            await _database.DropTableAsync<Receita>();
         }
 
         /// <summary>

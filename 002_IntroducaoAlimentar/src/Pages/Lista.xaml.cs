@@ -44,11 +44,11 @@ namespace IntroducaoAlimentar.Pages
         private async void SBByBolo_TextChanged(object sender, TextChangedEventArgs e)
         {
             // Each keystroke reloads the recipes from the database before filtering.
-            var bolo = tpoReceita == "favoritos" ? await App.Database.ListaFavoritos() : await App.Database.ListaReceitaByTipo(tpoReceita);
+            var receitas = tpoReceita == "favoritos" ? await App.Database.ListaFavoritos() : await App.Database.ListaReceitaByTipo(tpoReceita);
             // Text can be null, so it falls back to an empty keyword, which matches every recipe.
             string keyword= (SBByBolo.Text ?? "").ToLower();
             // Both sides are lowercased so the match ignores case.
-            ListaBolo.ItemsSource = bolo.Where(obj => obj.Nome.ToLower().Contains(keyword));
+            ListaBolo.ItemsSource = receitas.Where(obj => obj.Nome.ToLower().Contains(keyword));
            
         }
 

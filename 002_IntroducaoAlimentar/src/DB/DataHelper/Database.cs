@@ -98,13 +98,13 @@ namespace IntroducaoAlimentar.DB.DataHelper
         /// <param name="id">id da receita</param>
         public async Task<Task> AddFavorito(int id)
         {
-            // The id must exist. If no row matches, task is null and the next line throws
+            // The id must exist. If no row matches, receita is null and the next line throws
             // NullReferenceException.
-            var task = await _database.Table<Receita>().Where(x => x.Id == id).FirstOrDefaultAsync();
+            var receita = await _database.Table<Receita>().Where(x => x.Id == id).FirstOrDefaultAsync();
             // UpdateAsync writes every column of the row with this Id from rec. Any Receita
             // property not copied here would be overwritten with its default, so a new column must
             // be added to this copy and to the one in RemoveFavorito.
-            Receita rec = new Receita { Id=task.Id, Nome=task.Nome, Ingredientes=task.Ingredientes, Favorito=true, ModoPreparo=task.ModoPreparo, Tempo=task.Tempo, Tipo=task.Tipo };
+            Receita rec = new Receita { Id=receita.Id, Nome=receita.Nome, Ingredientes=receita.Ingredientes, Favorito=true, ModoPreparo=receita.ModoPreparo, Tempo=receita.Tempo, Tipo=receita.Tipo };
             // The outer task finishes after the read. The returned inner task is the update
             // itself, so callers must await it as well to know the flag was saved.
             return _database.UpdateAsync(rec);
@@ -117,12 +117,12 @@ namespace IntroducaoAlimentar.DB.DataHelper
         /// <param name="id">id da receita</param>
         public async Task<Task> RemoveFavorito(int id)
         {
-            // The same precondition as AddFavorito applies: an unknown id makes task null, and the
+            // The same precondition as AddFavorito applies: an unknown id makes receita null, and the
             // copy below throws.
-            var task = await _database.Table<Receita>().Where(x => x.Id == id).FirstOrDefaultAsync();
+            var receita = await _database.Table<Receita>().Where(x => x.Id == id).FirstOrDefaultAsync();
             // Keep this field list identical to the one in AddFavorito. A property left out here
             // is reset on unfavouriting.
-            Receita rec = new Receita { Id = task.Id, Nome = task.Nome, Ingredientes = task.Ingredientes, Favorito = false, ModoPreparo = task.ModoPreparo, Tempo = task.Tempo, Tipo = task.Tipo };
+            Receita rec = new Receita { Id = receita.Id, Nome = receita.Nome, Ingredientes = receita.Ingredientes, Favorito = false, ModoPreparo = receita.ModoPreparo, Tempo = receita.Tempo, Tipo = receita.Tipo };
             // The caller must await this inner task before reading favourites again, or
             // ListaFavoritos may still see the old value.
             return _database.UpdateAsync(rec);

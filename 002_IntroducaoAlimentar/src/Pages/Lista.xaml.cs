@@ -17,7 +17,7 @@ namespace IntroducaoAlimentar.Pages
         {
             InitializeComponent();
             // The interstitial is loaded here so it can be ready by the time a recipe is tapped.
-            MarcTron.Plugin.CrossMTAdmob.Current.LoadInterstitial("ca-app-pub-0000000000000000/0000000000");
+            CrossMTAdmob.Current.LoadInterstitial("ca-app-pub-0000000000000000/0000000000");
 
             tpoReceita = tipo;
             // CarregaLista is async void, so the list is filled after the constructor returns.
@@ -54,7 +54,7 @@ namespace IntroducaoAlimentar.Pages
 
         private void ListaBolo_ItemTapped(object sender, ItemTappedEventArgs e)
         {
-            MarcTron.Plugin.CrossMTAdmob.Current.ShowInterstitial();
+            CrossMTAdmob.Current.ShowInterstitial();
 
             var receita = e.Item as Receita;
             Navigation.PushAsync(new DetalheReceita(receita.Id));
